@@ -420,6 +420,7 @@ namespace RVMCalcPro
                 // The host treats exit value 0 as "nothing to apply".
                 Program.ExitValue = 0;
                 Close();
+                return;
             }
             // Price
             if (File.Exists(NCPath + "RVMCalcPro.pri"))
@@ -432,6 +433,7 @@ namespace RVMCalcPro
                 MessageBox.Show("Not found " + NCPath + "RVMCalcPro.pri!", "RVMCalcPro", MessageBoxButtons.YesNo);
                 Program.ExitValue = 0;
                 Close();
+                return;
             }
             // ComboBox Price List
             string[] PriceFiles = Directory.GetFiles(NCPath + "PriceLists\\");
@@ -946,7 +948,9 @@ namespace RVMCalcPro
             else
             {
                 if (radioButtonArea.Checked) sw1.WriteLine("1"); // 5
-                else sw1.WriteLine("2"); // 5
+                else if (radioButtonVolume.Checked) sw1.WriteLine("2"); // 5
+                else if (radioButtonWallArea.Checked) sw1.WriteLine("4"); // 5
+                else sw1.WriteLine("3"); // 5
             }
             sw1.WriteLine(Param[0]); // 6
             sw1.WriteLine(Param[1]); // 7
