@@ -84,6 +84,7 @@ namespace RVMCalcPro.Tests
             Assert.True(Host.Grid(form).Rows[2].Cells[11].ReadOnly);
             Host.ClickCell(form, 12, 2);
             Assert.False(Host.Get<ListBox>(form, "listBoxAttribute").Visible);
+            form.Close();
         }
 
         [Fact]
