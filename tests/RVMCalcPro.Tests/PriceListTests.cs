@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -19,7 +20,8 @@ namespace RVMCalcPro.Tests
             Assert.Equal(File.ReadAllText(Host.Folder + "PriceLists/Steel.pri"), File.ReadAllText(Host.Folder + "RVMCalcPro.pri"));
             Assert.True(Host.Get<Button>(form, "buttonPrice").Enabled);
             Host.Click(form, "yes");
-            Assert.Equal("Steel", Host.Reply()[Host.Reply().Count - 37]);
+            List<string> reply = Host.Reply();
+            Assert.Equal("Steel", reply[reply.Count - 37]);
         }
 
         /// <summary>

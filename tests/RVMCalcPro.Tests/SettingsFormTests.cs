@@ -52,7 +52,8 @@ namespace RVMCalcPro.Tests
 
             Host.Click(form, "yes");
 
-            List<string> lines = Host.Reply().Skip(Host.Reply().Count - 36).ToList();
+            List<string> reply = Host.Reply();
+            List<string> lines = reply.Skip(reply.Count - 36).ToList();
             string[] block = { "", "1", "1", "0.00", "Standard", "Inside", "Segment", "0" };
             Assert.Equal(new[] { "L=" }.Concat(block), lines.Take(9));
             Assert.Equal(new[] { "A=" }.Concat(block), lines.Skip(9).Take(9));

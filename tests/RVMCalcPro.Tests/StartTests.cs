@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -56,7 +57,8 @@ namespace RVMCalcPro.Tests
 
             Host.Click(form, "yes");
 
-            Assert.Equal(expected.ToString(), Host.Reply()[Host.Reply().Count - 145]);
+            List<string> reply = Host.Reply();
+            Assert.Equal(expected.ToString(), reply[reply.Count - 145]);
         }
 
         [Fact]
