@@ -580,6 +580,8 @@ namespace RVMCalcPro
                 if (LAV[i].Attributes == "1") DGV.Rows[i].Cells[11].Value = true;
                 DGV.Rows[i].Cells[12].Value = LAV[i].AttributesList;
                 DGV.Rows[i].Cells[13].Value = LAV[i].UnitPrice;
+                // A counts row carries its attribute names, so that DGV_Sorted can follow it.
+                if (radioButtonQuantity.Checked) DGV.Rows[i].Tag = BlockAttributes[i];
 
                 CheckRow(LAV, i);
                 Form1Size();
@@ -1348,34 +1350,37 @@ namespace RVMCalcPro
             CheckDialog();
         }
         /// <summary>
-        /// The loop runs from the last selected row to the first so earlier removals do not shift
-        /// the indices still to be removed. In quantity mode the attribute list at the same index
-        /// is removed as well.
+        /// The selected rows are taken in index order and the loop runs from the highest to the
+        /// lowest, so earlier removals do not shift the indices still to be removed. In quantity
+        /// mode the attribute list at the same index is removed as well.
         /// </summary>
         private void buttonDelete_Click(object sender, EventArgs e)
         {
-            for (int i = DGV.SelectedRows.Count - 1; i >= 0; i--)
+            List<int> Selected = new List<int>();
+            foreach (DataGridViewRow Row in DGV.SelectedRows) Selected.Add(Row.Index);
+            Selected.Sort();
+            for (int i = Selected.Count - 1; i >= 0; i--)
             {
                 if (radioButtonLength.Checked)
                 {
-                    LengthCalc.RemoveAt(DGV.SelectedRows[i].Index);
+                    LengthCalc.RemoveAt(Selected[i]);
                 }
                 if (radioButtonArea.Checked)
                 {
-                    AreaCalc.RemoveAt(DGV.SelectedRows[i].Index);
+                    AreaCalc.RemoveAt(Selected[i]);
                 }
                 if (radioButtonVolume.Checked)
                 {
-                    VolumeCalc.RemoveAt(DGV.SelectedRows[i].Index);
+                    VolumeCalc.RemoveAt(Selected[i]);
                 }
                 if (radioButtonWallArea.Checked)
                 {
-                    WallAreaCalc.RemoveAt(DGV.SelectedRows[i].Index);
+                    WallAreaCalc.RemoveAt(Selected[i]);
                 }
                 if (radioButtonQuantity.Checked)
                 {
-                    QuantityCalc.RemoveAt(DGV.SelectedRows[i].Index);
-                    BlockAttributes.RemoveAt(DGV.SelectedRows[i].Index);
+                    QuantityCalc.RemoveAt(Selected[i]);
+                    BlockAttributes.RemoveAt(Selected[i]);
                 }
             }
             CheckNameValueLayer();
@@ -1504,6 +1509,7 @@ namespace RVMCalcPro
                     width = Math.Max(width, (int)G.MeasureString(BlockAttributes[eRowIndex][i] + "AAA",
                         listBoxAttribute.Font).Width);
                 }
+                G.Dispose();
                 // An empty entry is always added last, after the attribute names.
                 listBoxAttribute.Items.Add("");
                 listBoxAttribute.Width = width;
@@ -1782,6 +1788,7 @@ namespace RVMCalcPro
         /// </summary>
         private void DGV_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex == -1) return;
             eRowIndex = e.RowIndex;
             // 24.12.14
             if ((e.ColumnIndex == 12) && (eRowIndex != -1) && (BlockAttributes[eRowIndex].Count != 0))
@@ -1803,6 +1810,7 @@ namespace RVMCalcPro
                     width = Math.Max(width, (int)G.MeasureString(BlockAttributes[eRowIndex][i] + "AAA",
                         listBoxAttribute.Font).Width);
                 }
+                G.Dispose();
                 listBoxAttribute.Items.Add("");
                 listBoxAttribute.Width = width;
                 listBoxAttribute.Visible = true;
@@ -2096,9 +2104,12 @@ namespace RVMCalcPro
         /// </summary>
         private void buttonDouble_Click(object sender, EventArgs e)
         {
-            for (int i = DGV.SelectedRows.Count - 1; i >= 0; i--)
+            List<int> Selected = new List<int>();
+            foreach (DataGridViewRow Row in DGV.SelectedRows) Selected.Add(Row.Index);
+            Selected.Sort();
+            for (int i = Selected.Count - 1; i >= 0; i--)
             {
-                int IndexNew = DGV.SelectedRows[i].Index;
+                int IndexNew = Selected[i];
                 if (radioButtonLength.Checked)
                 {
                     LengthCalc.Insert(IndexNew, LengthCalc[IndexNew]);
@@ -2253,7 +2264,8 @@ namespace RVMCalcPro
         }
         /// <summary>
         /// After the user sorts by a column, the rows are read back in their new order so the lists
-        /// match what is on screen. The selected row is then found in its new position.
+        /// match what is on screen, the attribute names of counts included. The selected row is
+        /// then found in its new position; with none selected, the current row number is kept.
         /// </summary>
         private void DGV_Sorted(object sender, EventArgs e)
         {
@@ -2304,9 +2316,10 @@ namespace RVMCalcPro
                     {
                         NameValue = QuantityCalc[i];
                         QuantityCalc[i] = DataGridView1_Struc(NameValue, i);
+                        BlockAttributes[i] = (List<string>)DGV.Rows[i].Tag;
                     }
                 }
-                eRowIndex = DGV.Rows.IndexOf(DGV.SelectedRows[0]); 
+                if (DGV.SelectedRows.Count != 0) eRowIndex = DGV.Rows.IndexOf(DGV.SelectedRows[0]);
                 DGV.Rows[eRowIndex].Selected = true;
                 if (eRowIndex == Quantity - 1) buttonDown.Enabled = false; else buttonDown.Enabled = true;
                 if (eRowIndex == 0) buttonUp.Enabled = false; else buttonUp.Enabled = true;

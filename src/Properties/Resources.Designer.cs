@@ -55,65 +55,76 @@ namespace RVMCalcPro.Properties {
             }
         }
 
+        private static global::System.Collections.Generic.Dictionary<string, object> images = new global::System.Collections.Generic.Dictionary<string, object>();
+
+        /// <summary>
+        ///   Gives each label image as one lasting instance, so that Form1 can tell a grid cell's
+        ///   label by comparing it with these properties.
+        /// </summary>
+        private static object GetImage(string name) {
+            if (!images.ContainsKey(name)) images[name] = ResourceManager.GetObject(name, resourceCulture);
+            return images[name];
+        }
+
         internal static System.Drawing.Bitmap RVMCalcPro01 {
             get {
-                object obj = ResourceManager.GetObject("RVMCalcPro01", resourceCulture);
+                object obj = GetImage("RVMCalcPro01");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap RVMCalcPro1 {
             get {
-                object obj = ResourceManager.GetObject("RVMCalcPro1", resourceCulture);
+                object obj = GetImage("RVMCalcPro1");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap RVMCalcPro2 {
             get {
-                object obj = ResourceManager.GetObject("RVMCalcPro2", resourceCulture);
+                object obj = GetImage("RVMCalcPro2");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap RVMCalcPro3 {
             get {
-                object obj = ResourceManager.GetObject("RVMCalcPro3", resourceCulture);
+                object obj = GetImage("RVMCalcPro3");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap RVMCalcPro4 {
             get {
-                object obj = ResourceManager.GetObject("RVMCalcPro4", resourceCulture);
+                object obj = GetImage("RVMCalcPro4");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap RVMCalcPro5 {
             get {
-                object obj = ResourceManager.GetObject("RVMCalcPro5", resourceCulture);
+                object obj = GetImage("RVMCalcPro5");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap RVMCalcPro6 {
             get {
-                object obj = ResourceManager.GetObject("RVMCalcPro6", resourceCulture);
+                object obj = GetImage("RVMCalcPro6");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap RVMCalcPro7 {
             get {
-                object obj = ResourceManager.GetObject("RVMCalcPro7", resourceCulture);
+                object obj = GetImage("RVMCalcPro7");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }
 
         internal static System.Drawing.Bitmap RVMCalcPro8 {
             get {
-                object obj = ResourceManager.GetObject("RVMCalcPro8", resourceCulture);
+                object obj = GetImage("RVMCalcPro8");
                 return ((System.Drawing.Bitmap)(obj));
             }
         }

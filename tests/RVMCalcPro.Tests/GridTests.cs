@@ -125,11 +125,53 @@ namespace RVMCalcPro.Tests
         {
             Form1 form = Host.Start();
             DataGridView grid = Host.Grid(form);
+            grid.ClearSelection();  // as a Ctrl+click on the selected row leaves the grid
             grid.Sort(grid.Columns[0], System.ComponentModel.ListSortDirection.Ascending);
 
             Host.Click(form, "yes");
 
-            Assert.Equal(new[] { "KERB", "PIPE", "WALL-EXT" }, Host.Layers(Host.Reply(), Host.Lengths, 12));
+            List<string> reply = Host.Reply();
+            Assert.Equal(new[] { "KERB", "PIPE", "WALL-EXT" }, Host.Layers(reply, Host.Lengths, 12));
+            Assert.Equal(new[] { "0", "2", "1" }, Enumerable.Range(0, 3).Select(i => reply[Host.Lengths + 1 + i * 12 + 5]));
+        }
+
+        [Fact]
+        public void SortingCounts_KeepsTheAttributeNamesWithTheirItems()
+        {
+            Form1 form = Host.Start(lines => lines[5] = "3");
+            DataGridView grid = Host.Grid(form);
+            grid.Sort(grid.Columns[0], System.ComponentModel.ListSortDirection.Ascending);  // COLUMN DOOR WINDOW
+
+            Host.ClickCell(form, 12, 1);
+            Assert.Equal(new object[] { "A", "B", "C", "" }, Host.Get<ListBox>(form, "listBoxAttribute").Items.Cast<object>());
+            form.Close();
+        }
+
+        [Fact]
+        public void Remove_OnRowsSelectedTopDown_RemovesEachOfThem()
+        {
+            Form1 form = Host.Start();
+            DataGridView grid = Host.Grid(form);
+            grid.ClearSelection();
+            grid.Rows[0].Selected = true;   // WALL-EXT, then PIPE: the grid lists PIPE first
+            grid.Rows[1].Selected = true;
+            Host.Click(form, "buttonDelete");
+
+            Host.Click(form, "yes");
+
+            Assert.Equal(new[] { "KERB" }, Host.Layers(Host.Reply(), Host.Lengths, 12));
+        }
+
+        [Fact]
+        public void DoubleClickOnAHeader_KeepsTheRowThatDownMoves()
+        {
+            Form1 form = Host.Start();
+            Host.Call(form, "DGV_CellDoubleClick", Host.Grid(form), new DataGridViewCellEventArgs(1, -1));
+            Host.Click(form, "buttonDown");
+
+            Host.Click(form, "yes");
+
+            Assert.Equal(new[] { "PIPE", "WALL-EXT", "KERB" }, Host.Layers(Host.Reply(), Host.Lengths, 12));
         }
 
         [Fact]
