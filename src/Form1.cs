@@ -73,7 +73,7 @@ namespace RVMCalcPro
         private double DPIx = -1;
         private double DPIy = -1;
         private int groupBox4Width = 0;
-        private int PR_comboBoxPliceList = 0;
+        private int PR_comboBoxPriceList = 0;
         private string RVMCalcProName = "RVMCalcPro";
         #endregion
         #region Variables
@@ -159,15 +159,15 @@ namespace RVMCalcPro
                 int xx = int.Parse(sr1.ReadLine()); // 1
                 int yy = int.Parse(sr1.ReadLine()); // 2
                 int width = int.Parse(sr1.ReadLine()); // 3
-                int heigh = int.Parse(sr1.ReadLine()); // 4
+                int height = int.Parse(sr1.ReadLine()); // 4
                 // Line 5 selects the measure type: 0 Length, 1 Area, 2 Volume, 3 Quantity, 4 Wall
                 // Area. Any other value leaves every radio button as the designer set it.
-                string XY_Data = sr1.ReadLine().ToString(); // 5
-                if (XY_Data == "0") radioButtonLength.Checked = true;
-                if (XY_Data == "1") radioButtonArea.Checked = true;
-                if (XY_Data == "2") radioButtonVolume.Checked = true;
-                if (XY_Data == "4") radioButtonWallArea.Checked = true;
-                if (XY_Data == "3") radioButtonQuantity.Checked = true;
+                string MeasureType = sr1.ReadLine().ToString(); // 5
+                if (MeasureType == "0") radioButtonLength.Checked = true;
+                if (MeasureType == "1") radioButtonArea.Checked = true;
+                if (MeasureType == "2") radioButtonVolume.Checked = true;
+                if (MeasureType == "4") radioButtonWallArea.Checked = true;
+                if (MeasureType == "3") radioButtonQuantity.Checked = true;
                 // Param[0] and Param[1] come from lines 6 and 7. Param is also handed to the table
                 // settings form through LabelText, so its index layout must not shift.
                 Param.Add(sr1.ReadLine().ToString()); // 6
@@ -322,7 +322,7 @@ namespace RVMCalcPro
                 // the keyboard.
                 RightLeft = sr1.ReadLine();
                 Param.Add(RightLeft);
-                Param.Add(XY_Data);
+                Param.Add(MeasureType);
                 TableTextSize = sr1.ReadLine();
                 // Exactly 96 lines are read here. Changing this count moves every index after
                 // [101] and also breaks the fixed range that WriteData writes back.
@@ -345,7 +345,7 @@ namespace RVMCalcPro
                 {
                     DefaultSettings.Add(sr1.ReadLine().ToString());
                 }
-                DefaultSettings.Add(XY_Data);  // 36
+                DefaultSettings.Add(MeasureType);  // 36
                 DefaultSettings.Add(xx.ToString()); // 37
                 DefaultSettings.Add(yy.ToString()); // 38
                 Param.Add(TableTextSize);
@@ -392,7 +392,7 @@ namespace RVMCalcPro
                 // A saved size below the designer's minimum is raised to it. For example, a saved
                 // 600x200 becomes 700x325.
                 if (this.MinimumSize.Width > width) width = this.MinimumSize.Width;
-                if (this.MinimumSize.Height > heigh) heigh = this.MinimumSize.Height;
+                if (this.MinimumSize.Height > height) height = this.MinimumSize.Height;
                 // An X of 0 means no position was saved, so the window is centred instead.
                 if (xx != 0)
                 {
@@ -406,7 +406,7 @@ namespace RVMCalcPro
                 // A width of 0 means no size was saved, and the designer size is kept.
                 if (width != 0)
                 {
-                    this.Size = new Size(width, heigh);
+                    this.Size = new Size(width, height);
                 }
                 // The full picker width is remembered here. Non-length types shrink the panel from
                 // this value to hide pictureBox0.
@@ -461,7 +461,7 @@ namespace RVMCalcPro
             }
             // From here on a change in the price list box is treated as a user action. While the
             // constructor fills and sets the box, the handler does nothing.
-            PR_comboBoxPliceList = 1;
+            PR_comboBoxPriceList = 1;
             // The keyboard layout in use at start is recorded so it can be restored on exit. After
             // that, Hebrew is switched on when right-to-left is set.
             HebrewEnglish = LangID();
@@ -1390,7 +1390,7 @@ namespace RVMCalcPro
         /// Returns 1 if str contains at least one Hebrew letter, final forms included, and 0
         /// otherwise. Empty or all-space input returns 0, and the scan stops at the first match.
         /// </summary>
-        private int ChechTextHebrew(string str)
+        private int CheckTextHebrew(string str)
         {
             int flagWord = 0;
             if (str.Replace(" ", "") != "")
@@ -1692,7 +1692,7 @@ namespace RVMCalcPro
         /// Called after every row fill and on resize. It closes the attribute and description lists
         /// because their positions were worked out for the old layout.
         /// </summary>
-        private void Form1Size() // Workng Area change 26/02/17
+        private void Form1Size() // Working Area change 26/02/17
         {
             FormResized = 1;
             if ((FormResized == 0) && (DGV.Rows.Count < 15))
@@ -2086,7 +2086,7 @@ namespace RVMCalcPro
         /// </summary>
         private void ResizeDGV() // Working Area changed 28/02/17
         {
-            // Seting window heigh for 20 lines
+            // Setting window height for 20 lines
             if ((DGV.Rows.Count < 21) && (DGV.Rows.Count != 0))
             {
                 int dataGridView1Height = DGV.RowTemplate.Height;
@@ -2208,10 +2208,9 @@ namespace RVMCalcPro
                     NameValue = QuantityCalc[eRowIndex];
                     QuantityCalc[eRowIndex] = QuantityCalc[eRowIndex - 1];
                     QuantityCalc[eRowIndex - 1] = NameValue;
-                    List<string> Code = new List<string>();
-                    Code = BlockAttributes[eRowIndex];
+                    List<string> AttributeNames = BlockAttributes[eRowIndex];
                     BlockAttributes[eRowIndex] = BlockAttributes[eRowIndex - 1];
-                    BlockAttributes[eRowIndex - 1] = Code;
+                    BlockAttributes[eRowIndex - 1] = AttributeNames;
                 }
                 eRowIndex--;
                 CheckNameValueLayer();
@@ -2253,10 +2252,9 @@ namespace RVMCalcPro
                     NameValue = QuantityCalc[eRowIndex];
                     QuantityCalc[eRowIndex] = QuantityCalc[eRowIndex + 1];
                     QuantityCalc[eRowIndex + 1] = NameValue;
-                    List<string> Code = new List<string>();
-                    Code = BlockAttributes[eRowIndex];
+                    List<string> AttributeNames = BlockAttributes[eRowIndex];
                     BlockAttributes[eRowIndex] = BlockAttributes[eRowIndex + 1];
-                    BlockAttributes[eRowIndex + 1] = Code;
+                    BlockAttributes[eRowIndex + 1] = AttributeNames;
                 }
                 eRowIndex++;                
                 CheckNameValueLayer();
@@ -2343,13 +2341,13 @@ namespace RVMCalcPro
         }
 
         /// <summary>
-        /// Ignored until the constructor sets PR_comboBoxPliceList. A file list is made active by
+        /// Ignored until the constructor sets PR_comboBoxPriceList. A file list is made active by
         /// copying it over RVMCalcPro.pri. GMIT is loaded from the catalog instead, and its columns
         /// are locked.
         /// </summary>
         private void comboBoxPriceList_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (PR_comboBoxPliceList == 1)
+            if (PR_comboBoxPriceList == 1)
             {
                 PriceListName = comboBoxPriceList.Text;
                 if (PriceListName == "GMIT")
