@@ -35,7 +35,7 @@ namespace RVMCalcPro
         private string LangID()
         {
             System.Text.StringBuilder LID = new System.Text.StringBuilder(KL_NAMELENGTH);
-            long temp = GetKeyboardLayoutName(LID);
+            GetKeyboardLayoutName(LID);
             switch (LID.ToString().ToLower())
             {
                 case LANG_EN_US:
@@ -979,8 +979,7 @@ namespace RVMCalcPro
             sw1.WriteLine(Convert.ToString(Quantity)); // 25
             for (int i = 0; i < Quantity; i++)
             {
-                NameValueLayer NameValue = new NameValueLayer();
-                NameValue = LengthCalc[i];
+                NameValueLayer NameValue = LengthCalc[i];
                 sw1.WriteLine(NameValue.Layer);
                 sw1.WriteLine(NameValue.Code);
                 sw1.WriteLine(NameValue.Name);
@@ -998,8 +997,7 @@ namespace RVMCalcPro
             sw1.WriteLine(Convert.ToString(Quantity)); 
             for (int i = 0; i < Quantity; i++)
             {
-                NameValueLayer NameValue = new NameValueLayer();
-                NameValue = AreaCalc[i];
+                NameValueLayer NameValue = AreaCalc[i];
                 sw1.WriteLine(NameValue.Layer);
                 sw1.WriteLine(NameValue.Code);
                 sw1.WriteLine(NameValue.Name);
@@ -1017,8 +1015,7 @@ namespace RVMCalcPro
             sw1.WriteLine(Convert.ToString(Quantity));
             for (int i = 0; i < Quantity; i++)
             {
-                NameValueLayer NameValue = new NameValueLayer();
-                NameValue = VolumeCalc[i];
+                NameValueLayer NameValue = VolumeCalc[i];
                 sw1.WriteLine(NameValue.Layer);
                 sw1.WriteLine(NameValue.Code);
                 sw1.WriteLine(NameValue.Name);
@@ -1036,8 +1033,7 @@ namespace RVMCalcPro
             sw1.WriteLine(Convert.ToString(Quantity));
             for (int i = 0; i < Quantity; i++)
             {
-                NameValueLayer NameValue = new NameValueLayer();
-                NameValue = WallAreaCalc[i];
+                NameValueLayer NameValue = WallAreaCalc[i];
                 sw1.WriteLine(NameValue.Layer);
                 sw1.WriteLine(NameValue.Code);
                 sw1.WriteLine(NameValue.Name);
@@ -1057,8 +1053,7 @@ namespace RVMCalcPro
             sw1.WriteLine(Convert.ToString(Quantity));
             for (int i = 0; i < Quantity; i++)
             {
-                NameValueLayer NameValue = new NameValueLayer();
-                NameValue = QuantityCalc[i];
+                NameValueLayer NameValue = QuantityCalc[i];
                 sw1.WriteLine(NameValue.Layer);
                 sw1.WriteLine(NameValue.Code);
                 sw1.WriteLine(NameValue.Name);
@@ -1258,35 +1253,29 @@ namespace RVMCalcPro
         /// </summary>
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
-            NameValueLayer NameValue = new NameValueLayer();
             if (radioButtonLength.Checked)
             {
-                NameValue = LengthCalc[e.RowIndex];
-                LengthCalc[e.RowIndex] = DataGridView1_Struc(NameValue, e.RowIndex);
+                LengthCalc[e.RowIndex] = DataGridView1_Struc(LengthCalc[e.RowIndex], e.RowIndex);
                 CheckRow(LengthCalc, e.RowIndex);
             }
             if (radioButtonArea.Checked)
             {
-                NameValue = AreaCalc[e.RowIndex];
-                AreaCalc[e.RowIndex] = DataGridView1_Struc(NameValue, e.RowIndex);
+                AreaCalc[e.RowIndex] = DataGridView1_Struc(AreaCalc[e.RowIndex], e.RowIndex);
                 CheckRow(AreaCalc, e.RowIndex);
             }
             if (radioButtonVolume.Checked)
             {
-                NameValue = VolumeCalc[e.RowIndex];
-                VolumeCalc[e.RowIndex] = DataGridView1_Struc(NameValue, e.RowIndex);
+                VolumeCalc[e.RowIndex] = DataGridView1_Struc(VolumeCalc[e.RowIndex], e.RowIndex);
                 CheckRow(VolumeCalc, e.RowIndex);
             }
             if (radioButtonWallArea.Checked)
             {
-                NameValue = WallAreaCalc[e.RowIndex];
-                WallAreaCalc[e.RowIndex] = DataGridView1_Struc(NameValue, e.RowIndex);
+                WallAreaCalc[e.RowIndex] = DataGridView1_Struc(WallAreaCalc[e.RowIndex], e.RowIndex);
                 CheckRow(WallAreaCalc, e.RowIndex);
             }
             if (radioButtonQuantity.Checked)
             {
-                NameValue = QuantityCalc[e.RowIndex];
-                QuantityCalc[e.RowIndex] = DataGridView1_Struc(NameValue, e.RowIndex);                
+                QuantityCalc[e.RowIndex] = DataGridView1_Struc(QuantityCalc[e.RowIndex], e.RowIndex);                
                 CheckRow(QuantityCalc, e.RowIndex);
             }            
         }
@@ -1302,8 +1291,8 @@ namespace RVMCalcPro
         private void buttonTableSettings_Click(object sender, EventArgs e)
         {
             PicturesVisible();
-            Param[Param.Count - 2] = (Convert.ToString(this.Location.X));
-            Param[Param.Count - 1] = (Convert.ToString(this.Location.Y));
+            Param[Param.Count - 2] = Convert.ToString(this.Location.X);
+            Param[Param.Count - 1] = Convert.ToString(this.Location.Y);
             Form2 frm = new Form2(this);
             frm.Show();
             if (Param[4] == "1") DGV.RightToLeft = RightToLeft.Yes;
@@ -1489,7 +1478,7 @@ namespace RVMCalcPro
             else if ((e.ColumnIndex == 12) && (e.RowIndex != -1) && (BlockAttributes[eRowIndex].Count != 0))
             {
                 if (DGV.Rows[eRowIndex].Cells[e.ColumnIndex].Value == null) OldValueofListAttribute = "";
-                else OldValueofListAttribute = DGV.Rows[eRowIndex].Cells[e.ColumnIndex].Value.ToString(); ;
+                else OldValueofListAttribute = DGV.Rows[eRowIndex].Cells[e.ColumnIndex].Value.ToString();
                 // Row 0's rectangle is used only for the column's X position. The list itself
                 // starts just under the header and is as tall as the grid body.
                 Rectangle rect = DGV.GetCellDisplayRectangle(e.ColumnIndex, 0, false);
@@ -1576,7 +1565,7 @@ namespace RVMCalcPro
         /// </summary>
         private void BlockUpdate(string Code)
         {
-            NameValueLayer NameValue = new NameValueLayer();
+            NameValueLayer NameValue;
             if (radioButtonLength.Checked)
             {
                 NameValue = LengthCalc[RowIndexForPicture];
@@ -1794,7 +1783,7 @@ namespace RVMCalcPro
             if ((e.ColumnIndex == 12) && (eRowIndex != -1) && (BlockAttributes[eRowIndex].Count != 0))
             {
                 if (DGV.Rows[eRowIndex].Cells[e.ColumnIndex].Value == null) OldValueofListAttribute = "";
-                else OldValueofListAttribute = DGV.Rows[eRowIndex].Cells[e.ColumnIndex].Value.ToString(); ;
+                else OldValueofListAttribute = DGV.Rows[eRowIndex].Cells[e.ColumnIndex].Value.ToString();
                 Rectangle rect = DGV.GetCellDisplayRectangle(e.ColumnIndex, 0, false);
                 listBoxAttribute.Location = new Point(DGV.Location.X + rect.Location.X + GetScreenDPIy(4),
                     DGV.Location.Y + DGV.ColumnHeadersHeight + GetScreenDPIy(4));
@@ -1846,7 +1835,7 @@ namespace RVMCalcPro
             if ((e.ColumnIndex == 100) && (eRowIndex != -1))
             {
                 if (DGV.Rows[eRowIndex].Cells[e.ColumnIndex].Value == null) OldValueofListAttribute = "";
-                else OldValueofListAttribute = DGV.Rows[eRowIndex].Cells[e.ColumnIndex].Value.ToString(); ;
+                else OldValueofListAttribute = DGV.Rows[eRowIndex].Cells[e.ColumnIndex].Value.ToString();
                 Rectangle rect = DGV.GetCellDisplayRectangle(e.ColumnIndex, 0, false);
                 listBoxDescription.Location = new Point(DGV.Location.X + rect.Location.X + rect.Width + GetScreenDPIy(4),
                     DGV.Location.Y + DGV.ColumnHeadersHeight + GetScreenDPIy(4));
@@ -1939,9 +1928,7 @@ namespace RVMCalcPro
             }
             DGV.Rows[eRowIndex].Cells[12].Value = Str;
             listBoxAttribute.Visible = true;
-            NameValueLayer NameValue = new NameValueLayer();
-            NameValue = QuantityCalc[eRowIndex];
-            QuantityCalc[eRowIndex] = DataGridView1_Struc(NameValue, eRowIndex);
+            QuantityCalc[eRowIndex] = DataGridView1_Struc(QuantityCalc[eRowIndex], eRowIndex);
             CheckRow(QuantityCalc, eRowIndex);
         }
         private void listBoxAttribute_KeyPress(object sender, KeyPressEventArgs e)
@@ -1978,35 +1965,29 @@ namespace RVMCalcPro
         {
             DGV.Rows[eRowIndex].Cells[2].Value = listBoxDescription.SelectedItem;
             listBoxDescription.Visible = true;
-            NameValueLayer NameValue = new NameValueLayer();
             if (radioButtonLength.Checked)
             {
-                NameValue = LengthCalc[eRowIndex];
-                LengthCalc[eRowIndex] = DataGridView1_Struc(NameValue, eRowIndex);
+                LengthCalc[eRowIndex] = DataGridView1_Struc(LengthCalc[eRowIndex], eRowIndex);
                 CheckRow(LengthCalc, eRowIndex);
             }
             if (radioButtonArea.Checked)
             {
-                NameValue = AreaCalc[eRowIndex];
-                AreaCalc[eRowIndex] = DataGridView1_Struc(NameValue, eRowIndex);
+                AreaCalc[eRowIndex] = DataGridView1_Struc(AreaCalc[eRowIndex], eRowIndex);
                 CheckRow(AreaCalc, eRowIndex);
             }
             if (radioButtonVolume.Checked)
             {
-                NameValue = VolumeCalc[eRowIndex];
-                VolumeCalc[eRowIndex] = DataGridView1_Struc(NameValue, eRowIndex);
+                VolumeCalc[eRowIndex] = DataGridView1_Struc(VolumeCalc[eRowIndex], eRowIndex);
                 CheckRow(VolumeCalc, eRowIndex);
             }
             if (radioButtonWallArea.Checked)
             {
-                NameValue = WallAreaCalc[eRowIndex];
-                WallAreaCalc[eRowIndex] = DataGridView1_Struc(NameValue, eRowIndex);
+                WallAreaCalc[eRowIndex] = DataGridView1_Struc(WallAreaCalc[eRowIndex], eRowIndex);
                 CheckRow(WallAreaCalc, eRowIndex);
             }
             if (radioButtonQuantity.Checked)
             {
-                NameValue = QuantityCalc[eRowIndex];
-                QuantityCalc[eRowIndex] = DataGridView1_Struc(NameValue, eRowIndex);
+                QuantityCalc[eRowIndex] = DataGridView1_Struc(QuantityCalc[eRowIndex], eRowIndex);
                 CheckRow(QuantityCalc, eRowIndex);
             }
         }
@@ -2139,8 +2120,8 @@ namespace RVMCalcPro
         private void buttonDefaultSettings_Click(object sender, EventArgs e)
         {
             PicturesVisible();
-            DefaultSettings[37] = (Convert.ToString(this.Location.X));
-            DefaultSettings[38] = (Convert.ToString(this.Location.Y));
+            DefaultSettings[37] = Convert.ToString(this.Location.X);
+            DefaultSettings[38] = Convert.ToString(this.Location.Y);
             Form3 frm = new Form3(this);
             frm.Show();
         }
@@ -2156,7 +2137,7 @@ namespace RVMCalcPro
         private int GetScreenDPIx(int num)
         {
             if (DPIx == -1)
-                DPIx = Convert.ToDouble(this.Size.Width) / Convert.ToDouble("725");
+                DPIx = this.Size.Width / 725.0;
             return Convert.ToInt32(DPIx * num);
         }
         /// <summary>
@@ -2166,7 +2147,7 @@ namespace RVMCalcPro
         private int GetScreenDPIy(int num)
         {
             if (DPIy == -1)
-                DPIy = Convert.ToDouble(this.Size.Height)/Convert.ToDouble("355");
+                DPIy = this.Size.Height / 355.0;
             return Convert.ToInt32(DPIy * num);
         }
         /// <summary>
@@ -2178,7 +2159,7 @@ namespace RVMCalcPro
             if (eRowIndex > 0)
             {
                 buttonDown.Enabled = true;
-                NameValueLayer NameValue = new NameValueLayer();
+                NameValueLayer NameValue;
                 if (radioButtonLength.Checked)
                 {
                     NameValue = LengthCalc[eRowIndex];
@@ -2222,7 +2203,7 @@ namespace RVMCalcPro
             if (eRowIndex < (DGV.RowCount - 1))
             {
                 buttonUp.Enabled = true;
-                NameValueLayer NameValue = new NameValueLayer();
+                NameValueLayer NameValue;
                 if (radioButtonLength.Checked)
                 {
                     NameValue = LengthCalc[eRowIndex];
@@ -2270,14 +2251,12 @@ namespace RVMCalcPro
             if (DGV.RowCount != 0)
             {
                 int Quantity = 0;
-                NameValueLayer NameValue = new NameValueLayer();
                 if (radioButtonLength.Checked)
                 {
                     Quantity = LengthCalc.Count;
                     for (int i = 0; i < Quantity; i++)
                     {
-                        NameValue = LengthCalc[i];
-                        LengthCalc[i] = DataGridView1_Struc(NameValue, i);
+                        LengthCalc[i] = DataGridView1_Struc(LengthCalc[i], i);
                     }
                 }
                 if (radioButtonArea.Checked)
@@ -2285,8 +2264,7 @@ namespace RVMCalcPro
                     Quantity = AreaCalc.Count;
                     for (int i = 0; i < Quantity; i++)
                     {
-                        NameValue = AreaCalc[i];
-                        AreaCalc[i] = DataGridView1_Struc(NameValue, i);
+                        AreaCalc[i] = DataGridView1_Struc(AreaCalc[i], i);
                     }
                 }
                 if (radioButtonVolume.Checked)
@@ -2294,8 +2272,7 @@ namespace RVMCalcPro
                     Quantity = VolumeCalc.Count;
                     for (int i = 0; i < Quantity; i++)
                     {
-                        NameValue = VolumeCalc[i];
-                        VolumeCalc[i] = DataGridView1_Struc(NameValue, i);
+                        VolumeCalc[i] = DataGridView1_Struc(VolumeCalc[i], i);
                     }
                 }
                 if (radioButtonWallArea.Checked)
@@ -2303,8 +2280,7 @@ namespace RVMCalcPro
                     Quantity = WallAreaCalc.Count;
                     for (int i = 0; i < Quantity; i++)
                     {
-                        NameValue = WallAreaCalc[i];
-                        WallAreaCalc[i] = DataGridView1_Struc(NameValue, i);
+                        WallAreaCalc[i] = DataGridView1_Struc(WallAreaCalc[i], i);
                     }
                 }
                 if (radioButtonQuantity.Checked)
@@ -2312,8 +2288,7 @@ namespace RVMCalcPro
                     Quantity = QuantityCalc.Count;
                     for (int i = 0; i < Quantity; i++)
                     {
-                        NameValue = QuantityCalc[i];
-                        QuantityCalc[i] = DataGridView1_Struc(NameValue, i);
+                        QuantityCalc[i] = DataGridView1_Struc(QuantityCalc[i], i);
                         BlockAttributes[i] = (List<string>)DGV.Rows[i].Tag;
                     }
                 }
@@ -2403,7 +2378,7 @@ namespace RVMCalcPro
             string Str = "";
             for (int i = 0; i < text.Length; i++)
             {
-                if (Convert.ToChar(text.Substring(i, 1)) == '\n')
+                if (text[i] == '\n')
                 {
                     Str = Str + " ";
                 }
