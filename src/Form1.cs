@@ -1948,8 +1948,8 @@ namespace RVMCalcPro
         }
         private void listBoxDescription_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Escape (27) closes the list without applying the choice.
-            if (e.KeyChar != 27) DefineDescription();
+            // Escape closes the list without applying the choice.
+            if (e.KeyChar != (char)Keys.Escape) DefineDescription();
             listBoxDescription.Visible = false;
         }
         private void listBoxDescription_DoubleClick(object sender, EventArgs e)
